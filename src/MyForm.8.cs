@@ -17,12 +17,6 @@ namespace Command_Test
     private void InitializeComponentPart13()
     {
       // 
-      // btn_R_data_len
-      // 
-      this.btn_R_data_len.Text = "R";
-      this.btn_R_data_len.UseVisualStyleBackColor = true;
-      this.btn_R_data_len.Click += new System.EventHandler(this.btn_R_data_len_Click);
-      // 
       // btn_W_data_len_mode
       // 
       this.btn_W_data_len_mode.Font = new System.Drawing.Font("新細明體", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(136)));

@@ -186,7 +186,7 @@ namespace Command_Test
         /// designer created no non-control components, so the null check prevents a
         /// NullReferenceException.
         /// </summary>
-        private void dl()
+        private void ReleaseComponents()
         {
             if( components != null )
                 components.Dispose();
