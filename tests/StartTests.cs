@@ -7,16 +7,27 @@ namespace Command_Test.Tests
     public class StartTests
     {
         [Fact]
-        public void MainWindowShowsItsSevenTabs()
+        public void MainWindowShowsItsSevenTabsAndTheSerialDefaults()
         {
-            using (var form = new MyForm())
+            using (var form = Ui.Open())
             {
-                form.Show();
                 Assert.Equal("Command Test", form.Text);
-                var tabs = (TabControl)form.Controls.Find("tabControl_Main", true).Single();
+                var tabs = form.Find<TabControl>("tabControl_Main");
                 Assert.Equal(new[] { "COM...", "MS...", "MG...", "MR...", "MT...", "ME...", "Others..." },
                              tabs.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray());
+                Assert.Equal("9600", form.Find<ComboBox>("comboBox_BaudRate").Text);
+                Assert.Equal("8", form.Find<ComboBox>("comboBox_DataBits").Text);
+                Assert.Equal("None", form.Find<ComboBox>("comboBox_DataParity").Text);
+                Assert.Equal("One", form.Find<ComboBox>("comboBox_StopBits").Text);
             }
+        }
+
+        [Fact]
+        public void ExitClosesTheWindowAndReleasesIt()
+        {
+            var form = Ui.Open();
+            form.MainMenuStrip.Items["exitToolStripMenuItem"].PerformClick();
+            Assert.True(form.IsDisposed);
         }
     }
 }
