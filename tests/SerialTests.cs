@@ -16,7 +16,7 @@ namespace Command_Test.Tests
         [Fact]
         public void ConnectUsesTheChosenSettingsAndDisconnectFreesThem()
         {
-            using (var form = Ui.Open())
+            Ui.Test(form =>
             {
                 var settings = form.Find<GroupBox>("groupBox_Property");
                 form.Find<ComboBox>("comboBox_BaudRate").SelectedItem = "19200";
@@ -32,13 +32,13 @@ namespace Command_Test.Tests
                 form.Connect(Ui.ScannerPort);
                 Assert.Equal(Ui.ScannerPort + ",19200,8,Even,One", form.Status());
                 form.Press("button_Setup_SerialDisconnect");
-            }
+            });
         }
 
         [Fact]
         public void SendWritesTheCommandListAsTyped()
         {
-            using (var form = Ui.Open())
+            Ui.Test(form =>
             {
                 form.Connect(Ui.ScannerPort);
                 form.Press("btn_R_code39_onoff");
@@ -49,13 +49,13 @@ namespace Command_Test.Tests
                 Ui.WaitFor(() => Ui.Received().Length >= before + 20);
                 Assert.Equal("{MS001R01}\r{M VERR}\r", Encoding.ASCII.GetString(Ui.Received().Skip(before).ToArray()));
                 form.Press("button_Setup_SerialDisconnect");
-            }
+            });
         }
 
         [Fact]
         public void RepliesAreShownAndClearedForGood()
         {
-            using (var form = Ui.Open())
+            Ui.Test(form =>
             {
                 var shown = form.Find<RichTextBox>("richTextBox_Receive");
                 form.Connect(Ui.ScannerPort);
@@ -73,13 +73,13 @@ namespace Command_Test.Tests
                 ReceiveEcho(form, "{M VERR}\r".Length);
                 Assert.Equal("{M VERR}\r", shown.Text);
                 form.Press("button_Setup_SerialDisconnect");
-            }
+            });
         }
 
         [Fact]
         public void ConnectFailuresLeaveTheSettingsEditable()
         {
-            using (var form = Ui.Open())
+            Ui.Test(form =>
             {
                 var settings = form.Find<GroupBox>("groupBox_Property");
                 // As on a machine with no serial port at all.
@@ -100,20 +100,20 @@ namespace Command_Test.Tests
                 {
                     unlink(gone);
                 }
-            }
+            });
         }
 
         [Fact]
         public void SendWhileDisconnectedWritesNothing()
         {
-            using (var form = Ui.Open())
+            Ui.Test(form =>
             {
                 int before = Ui.Received().Length;
                 form.Press("btn_R_MVER");
                 form.Press("button_send");
                 Thread.Sleep(300);
                 Assert.Equal(before, Ui.Received().Length);
-            }
+            });
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace Command_Test.Tests
         [Fact]
         public void MainWindowShowsItsSevenTabsAndTheSerialDefaults()
         {
-            using (var form = Ui.Open())
+            Ui.Test(form =>
             {
                 Assert.Equal("Command Test", form.Text);
                 var tabs = form.Find<TabControl>("tabControl_Main");
@@ -19,15 +19,17 @@ namespace Command_Test.Tests
                 Assert.Equal("8", form.Find<ComboBox>("comboBox_DataBits").Text);
                 Assert.Equal("None", form.Find<ComboBox>("comboBox_DataParity").Text);
                 Assert.Equal("One", form.Find<ComboBox>("comboBox_StopBits").Text);
-            }
+            });
         }
 
         [Fact]
         public void ExitClosesTheWindowAndReleasesIt()
         {
-            var form = Ui.Open();
-            form.MainMenuStrip.Items["exitToolStripMenuItem"].PerformClick();
-            Assert.True(form.IsDisposed);
+            Ui.Test(form =>
+            {
+                form.MainMenuStrip.Items["exitToolStripMenuItem"].PerformClick();
+                Assert.True(form.IsDisposed);
+            });
         }
     }
 }

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -20,11 +22,43 @@ namespace Command_Test.Tests
         public static readonly string ScannerPort = Environment.GetEnvironmentVariable("SCANNER_PORT") ?? "/dev/ttyUSB-scanner";
         public static readonly string ScannerLog = Environment.GetEnvironmentVariable("SCANNER_LOG");
 
-        public static MyForm Open()
+        static readonly BlockingCollection<Action> steps = new BlockingCollection<Action>();
+
+        static Ui()
         {
-            var form = new MyForm();
-            form.Show();
-            return form;
+            var thread = new Thread(() => { foreach (var step in steps.GetConsumingEnumerable()) step(); });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
+        /// <summary>
+        /// Opens the form as Program does and runs a test's steps on it, all on the one thread
+        /// that owns every form, as a program has one UI thread (xunit would run each test on
+        /// whichever pool thread is free).
+        /// </summary>
+        public static void Test(Action<MyForm> test)
+        {
+            ExceptionDispatchInfo failure = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                steps.Add(() =>
+                {
+                    try
+                    {
+                        using (var form = new MyForm())
+                        {
+                            form.Show();
+                            test(form);
+                        }
+                    }
+                    catch (Exception e) { failure = ExceptionDispatchInfo.Capture(e); }
+                    finally { done.Set(); }
+                });
+                done.Wait();
+            }
+            if (failure != null)
+                failure.Throw();
         }
 
         public static T Find<T>(this Form form, string name) where T : Control
