@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
@@ -31,6 +32,10 @@ namespace Command_Test.Tests
 
                 form.Connect(Ui.ScannerPort);
                 Assert.Equal(Ui.ScannerPort + ",19200,8,Even,One", form.Status());
+                // The receive handler is attached once, however often the port is opened.
+                var port = Port(form);
+                var handlers = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(port);
+                Assert.Single(handlers[typeof(SerialPort).GetField("data_received", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(port)].GetInvocationList());
                 form.Press("button_Setup_SerialDisconnect");
             });
         }
@@ -122,10 +127,15 @@ namespace Command_Test.Tests
         /// </summary>
         static void ReceiveEcho(MyForm form, int length)
         {
-            var port = (SerialPort)typeof(MyForm).GetField("_SerialPort", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            var port = Port(form);
             Ui.WaitFor(() => port.BytesToRead >= length);
             var args = Activator.CreateInstance(typeof(SerialDataReceivedEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { SerialData.Chars }, null);
             typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SerialDataReceivedEventArgs) }, null).Invoke(port, new[] { args });
+        }
+
+        static SerialPort Port(MyForm form)
+        {
+            return (SerialPort)typeof(MyForm).GetField("_SerialPort", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         [DllImport("libc")] static extern int symlink(string target, string link);
