@@ -8,6 +8,7 @@ Usage: scanner.py PORT_LINK LOG_FILE (stubs/scanner/start runs it).
 """
 import os
 import pty
+import signal
 import sys
 import tty
 
@@ -19,6 +20,15 @@ tty.setraw(slave)
 if os.path.lexists(link):
     os.remove(link)
 os.symlink(os.ttyname(slave), link)
+
+
+def remove_link(signum, frame):
+    """Stopped with kill (SIGTERM): the link goes with the stand-in."""
+    os.remove(link)
+    sys.exit(0)
+
+
+signal.signal(signal.SIGTERM, remove_link)
 
 pending = b""
 with open(log, "ab", buffering=0) as received:
