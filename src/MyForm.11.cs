@@ -97,14 +97,17 @@ namespace Command_Test
             // The whole accumulated text is redrawn on every receive, not just the new bytes, so
             // the box always mirrors _SerialStringBuilder.
             richTextBox_Receive.Clear();
-            richTextBox_Receive.AppendText(receive.ToString());
+            lock (receive)
+            {
+                richTextBox_Receive.AppendText(receive.ToString());
+            }
             // The caret moves to the end before ScrollToCaret so the newest reply stays in view.
             richTextBox_Receive.SelectionStart = richTextBox_Receive.Text.Length;
             richTextBox_Receive.ScrollToCaret();
         }
         /// <summary>
         /// Runs on the SerialPort's worker thread, not the UI thread, so all control access below
-        /// goes through Invoke.
+        /// goes through BeginInvoke.
         /// </summary>
         private void _Serial_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
@@ -126,15 +129,19 @@ namespace Command_Test
                     // Each byte becomes the char with the same code (0x41 becomes 'A'), with no
                     // multi-byte decoding, so a character split across two reads still comes out
                     // byte for byte.
-                    foreach (Byte rawdata in ReceivedData)
+                    lock (_SerialStringBuilder)
                     {
-                        // The builder keeps every reply since the last clear, and each event adds
-                        // to it rather than replacing it.
-                        _SerialStringBuilder.Append(Convert.ToChar(rawdata));
+                        foreach (Byte rawdata in ReceivedData)
+                        {
+                            // The builder keeps every reply since the last clear, and each event adds
+                            // to it rather than replacing it.
+                            _SerialStringBuilder.Append(Convert.ToChar(rawdata));
+                        }
                     }
                     
-                    // Call Back Function
-                    this.richTextBox_Receive.Invoke(new richTextBox_Serial_Data_Receive_Callback(richTextBox_Serial_Data_Show), new Object[] { _SerialStringBuilder });
+                    // Call Back Function. BeginInvoke does not wait for the UI thread, so a Close
+                    // there that waits for this event to end cannot hang.
+                    this.richTextBox_Receive.BeginInvoke(new richTextBox_Serial_Data_Receive_Callback(richTextBox_Serial_Data_Show), new Object[] { _SerialStringBuilder });
                 }
             }
             catch (Exception)
@@ -239,7 +246,10 @@ namespace Command_Test
         {
             // The builder must be cleared as well as the box, or the next receive would redraw the
             // old replies.
-            _SerialStringBuilder.Clear();
+            lock (_SerialStringBuilder)
+            {
+                _SerialStringBuilder.Clear();
+            }
             richTextBox_Receive.Clear();
         }
 

@@ -732,12 +732,14 @@ namespace Command_Test
         /// </summary>
         private void btn_R_MS_group_cmd_Click(object sender, EventArgs e)
         {
+            if (cmb_MS_group_cmd.SelectedItem == null)
+                return;
             richTextBox_Send.AppendText("{MSA");
             string temp = cmb_MS_group_cmd.SelectedItem.ToString();
             // Only the first two characters of the selected item are kept and placed between
             // "{MSA" and the action letter. An item "05 ..." gives "{MSA05R}". An item shorter
-            // than two characters makes Remove throw, and no selection makes SelectedItem null, so
-            // ToString throws before anything more is appended.
+            // than two characters makes Remove throw. With no selection, as when the box's text is
+            // cleared, nothing is appended.
             richTextBox_Send.AppendText(temp.Remove(2));
             richTextBox_Send.AppendText("R}");
             richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13)));
@@ -748,6 +750,8 @@ namespace Command_Test
         /// </summary>
         private void btn_S_MS_group_cmd_Click(object sender, EventArgs e)
         {
+            if (cmb_MS_group_cmd.SelectedItem == null)
+                return;
             richTextBox_Send.AppendText("{MSA");
             string temp = cmb_MS_group_cmd.SelectedItem.ToString();
             richTextBox_Send.AppendText(temp.Remove(2));
@@ -760,6 +764,8 @@ namespace Command_Test
         /// </summary>
         private void btn_Q_MS_group_cmd_Click(object sender, EventArgs e)
         {
+            if (cmb_MS_group_cmd.SelectedItem == null)
+                return;
             richTextBox_Send.AppendText("{MSA");
             string temp = cmb_MS_group_cmd.SelectedItem.ToString();
             richTextBox_Send.AppendText(temp.Remove(2));

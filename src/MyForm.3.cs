@@ -663,7 +663,7 @@ namespace Command_Test
             // 
             this.nud_inds25_max.Location = new System.Drawing.Point(423, 130);
             this.nud_inds25_max.Maximum = new decimal(new int[] {
-            48,
+            99,
             0,
             0,
             0});

@@ -152,6 +152,14 @@ namespace Command_Test.Tests
                 form.Find<ComboBox>("cmb_MS_group_cmd").SelectedItem = "05 - Codabar";
                 form.Press("btn_R_MS_group_cmd");
                 Assert.Equal("{MSA05R}\r", form.Sent());
+
+                // With the box's text cleared by hand no entry is selected, and nothing is appended.
+                form.Press("button_Clear");
+                form.Choose("cmb_MS_group_cmd", -1);
+                form.Press("btn_R_MS_group_cmd");
+                form.Press("btn_S_MS_group_cmd");
+                form.Press("btn_Q_MS_group_cmd");
+                Assert.Equal("", form.Sent());
             });
         }
     }

@@ -123,14 +123,20 @@ namespace Command_Test.Tests
 
         /// <summary>
         /// Mono never raises DataReceived, so once the stand-in's echo has arrived the event is
-        /// raised the way the runtime does elsewhere, through the port's own OnDataReceived.
+        /// raised the way the runtime does elsewhere, through the port's own OnDataReceived on a
+        /// thread of its own. The UI thread meanwhile waits for that thread, as a Close does, so
+        /// the handler must end without it.
         /// </summary>
         static void ReceiveEcho(MyForm form, int length)
         {
             var port = Port(form);
             Ui.WaitFor(() => port.BytesToRead >= length);
             var args = Activator.CreateInstance(typeof(SerialDataReceivedEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { SerialData.Chars }, null);
-            typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SerialDataReceivedEventArgs) }, null).Invoke(port, new[] { args });
+            var events = new Thread(() => typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SerialDataReceivedEventArgs) }, null).Invoke(port, new[] { args }));
+            events.Start();
+            bool ended = events.Join(5000);
+            Application.DoEvents();
+            Assert.True(ended);
         }
 
         static SerialPort Port(MyForm form)
