@@ -194,8 +194,8 @@ namespace Command_Test
                 toolStripStatusLabel_COM.Text = comboBox_PortNum.SelectedItem.ToString() + "," +
                                               comboBox_BaudRate.SelectedItem.ToString() + "," +
                                               comboBox_DataBits.SelectedItem.ToString() + "," +
-                                              (System.IO.Ports.Parity)Enum.Parse(typeof(System.IO.Ports.Parity), comboBox_DataParity.SelectedItem.ToString()) + "," +
-                                              (System.IO.Ports.StopBits)Enum.Parse(typeof(System.IO.Ports.StopBits), comboBox_StopBits.SelectedItem.ToString());
+                                              Enum.Parse(typeof(System.IO.Ports.Parity), comboBox_DataParity.SelectedItem.ToString()) + "," +
+                                              Enum.Parse(typeof(System.IO.Ports.StopBits), comboBox_StopBits.SelectedItem.ToString());
 
                 // The settings group stays locked while the port is open, because changing them
                 // would not affect an open port. Disconnect and the error path unlock it.

@@ -19,11 +19,11 @@ namespace Command_Test
 				// Each command ends with a carriage return (char 13) so that appended commands
 				// stay on separate lines.
 				richTextBox_Send.AppendText("{M CMDW}");
-				richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13).ToString()));
+				richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13)));
 			}
 			private void btn_R_MVER_Click(object sender, EventArgs e) {
 				richTextBox_Send.AppendText("{M VERR}");
-				richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13).ToString()));
+				richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13)));
 			}
 
 		// 도구 상자 - 필터 종류 선택
@@ -141,25 +141,21 @@ namespace Command_Test
 				listBox_Formula.Items.Add(str);
 			}
 			private void btn_filter_str_Click(object sender, EventArgs e){ // 문자열 필터
-				bool isChecked = true;
-				int bias = 0;
 				string str = "F-M.";
 				
-				if(rbtn_filter_str_1.Checked == isChecked){
+				if(rbtn_filter_str_1.Checked){
 					decimal num = nud_filter_pos1.Value;
 					str += Convert.ToString(num);
 					str += ".";
-				}else if(rbtn_filter_str_2.Checked == isChecked){
+				}else if(rbtn_filter_str_2.Checked){
 					str += "<a>";
 					str += ".";
-				}else if(rbtn_filter_str_3.Checked == isChecked){
-					decimal num_min = (decimal)bias;
+				}else if(rbtn_filter_str_3.Checked){
 					str += "<e>";
 					// A zero offset writes a bare "<e>."; an offset of 3 writes "<e>-3.".
-					if(nud_filter_pos2.Value > num_min){
+					if(nud_filter_pos2.Value > 0){
 						str += "-";
-						decimal num_max = nud_filter_pos2.Value;
-						str += Convert.ToString(num_max);
+						str += Convert.ToString(nud_filter_pos2.Value);
 					}
 					str += ".";
 				}
@@ -190,24 +186,20 @@ namespace Command_Test
 			private void btn_editor_Add_Click(object sender, EventArgs e){ // 문자열 편집
 				// The start part and the stop part are each built from whichever radio button is
 				// checked. If none is checked, that part is left out of the formula.
-				bool isChecked = true;
-				int bias = 0;
 				string str = "E-O.";
 				
-				if(rbtn_editor_start_1.Checked == isChecked){
+				if(rbtn_editor_start_1.Checked){
 					decimal num = nud_editor_start_1.Value;
 					str += Convert.ToString(num);
 					str += ".";
-				}else if(rbtn_editor_start_2.Checked == isChecked){
+				}else if(rbtn_editor_start_2.Checked){
 					str += "<e>";
-					decimal num_min = (decimal)bias;
-					if(nud_editor_start_2.Value > num_min){
+					if(nud_editor_start_2.Value > 0){
 						str += "-";
-						decimal num_max = nud_editor_start_2.Value;
-						str += Convert.ToString(num_max);
+						str += Convert.ToString(nud_editor_start_2.Value);
 					}
 					str += ".";
-				}else if(rbtn_editor_start_3.Checked == isChecked){
+				}else if(rbtn_editor_start_3.Checked){
 					// An empty start text cancels the whole formula, so no partial "E-O." entry
 					// reaches the list.
 					if(txt_editor_start.Text != ""){ // if not empty
@@ -218,25 +210,19 @@ namespace Command_Test
 						// Index 0, 1 and 2 pick "-", "+" and "*". An offset is written only when
 						// it is above zero, so "AB" with "+" and 2 gives "\"AB\"+2.".
 						if(cmb_editor_start.SelectedIndex == 0){ // -
-							decimal num_min = (decimal)bias;
-							if(nud_editor_start_3.Value > num_min){
+							if(nud_editor_start_3.Value > 0){
 																	str += "-";
-								decimal num_max = nud_editor_start_3.Value;
-																	str += Convert.ToString(num_max);
+																	str += Convert.ToString(nud_editor_start_3.Value);
 							}
 						}else if(cmb_editor_start.SelectedIndex == 1){ // +
-							decimal num_min = (decimal)bias;
-							if(nud_editor_start_3.Value > num_min){
+							if(nud_editor_start_3.Value > 0){
 								str += "+";
-								decimal num_max = nud_editor_start_3.Value;
-								str += Convert.ToString(num_max);
+								str += Convert.ToString(nud_editor_start_3.Value);
 							}
 						}else if(cmb_editor_start.SelectedIndex == 2){ // *
-							decimal num_min = (decimal)bias;
-							if(nud_editor_start_3.Value > num_min){
+							if(nud_editor_start_3.Value > 0){
 								str += "*";
-								decimal num_max = nud_editor_start_3.Value;
-								str += Convert.ToString(num_max);
+								str += Convert.ToString(nud_editor_start_3.Value);
 							}
 						}
 						str += ".";
@@ -245,20 +231,18 @@ namespace Command_Test
 					}
 				}
 				
-				if(rbtn_editor_stop_1.Checked == isChecked){
+				if(rbtn_editor_stop_1.Checked){
 					decimal num = nud_editor_stop_1.Value;
 					str += Convert.ToString(num);
 					str += ".";
-				}else if(rbtn_editor_stop_2.Checked == isChecked){
+				}else if(rbtn_editor_stop_2.Checked){
 					str += "<e>";
-					decimal num_min = (decimal)bias;
-					if(nud_editor_stop_2.Value > num_min){
+					if(nud_editor_stop_2.Value > 0){
 						str += "-";
-						decimal num_max = nud_editor_stop_2.Value;
-						str += Convert.ToString(num_max);
+						str += Convert.ToString(nud_editor_stop_2.Value);
 					}
 					str += ".";
-				}else if(rbtn_editor_stop_3.Checked == isChecked){
+				}else if(rbtn_editor_stop_3.Checked){
 					// An empty stop text cancels the whole formula, including a start part that is
 					// already built.
 					if(txt_editor_stop.Text != ""){ // if not empty
@@ -267,25 +251,19 @@ namespace Command_Test
 						str += "\"";
 
 						if(cmb_editor_stop.SelectedIndex == 0){ // -
-							decimal num_min = (decimal)bias;
-							if(nud_editor_stop_3.Value > num_min){
+							if(nud_editor_stop_3.Value > 0){
 																	str += "-";
-								decimal num_max = nud_editor_stop_3.Value;
-																	str += Convert.ToString(num_max);
+																	str += Convert.ToString(nud_editor_stop_3.Value);
 							}
 						}else if(cmb_editor_stop.SelectedIndex == 1){ // +
-							decimal num_min = (decimal)bias;
-							if(nud_editor_stop_3.Value > num_min){
+							if(nud_editor_stop_3.Value > 0){
 																	str += "+";
-								decimal num_max = nud_editor_stop_3.Value;
-																	str += Convert.ToString(num_max);
+																	str += Convert.ToString(nud_editor_stop_3.Value);
 							}
 						}else if(cmb_editor_stop.SelectedIndex == 2){ // *
-							decimal num_min = (decimal)bias;
-							if(nud_editor_stop_3.Value > num_min){
+							if(nud_editor_stop_3.Value > 0){
 																	str += "*";
-								decimal num_max = nud_editor_stop_3.Value;
-																	str += Convert.ToString(num_max);
+																	str += Convert.ToString(nud_editor_stop_3.Value);
 							}
 						}
 						str += ".";
@@ -316,15 +294,15 @@ namespace Command_Test
 		// 도구 상자 - ME002
 			private void btn_R_ME002_Click(object sender, EventArgs e) {
 				richTextBox_Send.AppendText("{ME002R}");
-				richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13).ToString()));
+				richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13)));
 			}
 			private void btn_S_ME002_Click(object sender, EventArgs e) {
 				richTextBox_Send.AppendText("{ME002*}");
-				richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13).ToString()));
+				richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13)));
 			}
 			private void btn_Q_ME002_Click(object sender, EventArgs e) {
 				richTextBox_Send.AppendText("{ME002?}");
-				richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13).ToString()));
+				richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13)));
 			}
 			private void btn_W_ME002_Click(object sender, EventArgs e) {
 				// Only builds a command when the list has at least one formula; an empty list adds
@@ -351,7 +329,7 @@ namespace Command_Test
 					str +=formula;
 					str +="}";
 					richTextBox_Send.AppendText(str);
-					richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13).ToString()));
+					richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13)));
 				}
 			}
 		
@@ -359,15 +337,15 @@ namespace Command_Test
 		// 도구 상자 - ME001
 			private void btn_R_ME001_Click(object sender, EventArgs e) {
 				richTextBox_Send.AppendText("{ME001R}");
-				richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13).ToString()));
+				richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13)));
 			}
 			private void btn_S_ME001_Click(object sender, EventArgs e) {
 				richTextBox_Send.AppendText("{ME001*}");
-				richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13).ToString()));
+				richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13)));
 			}
 			private void btn_Q_ME001_Click(object sender, EventArgs e) {
 				richTextBox_Send.AppendText("{ME001?}");
-				richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13).ToString()));
+				richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13)));
 			}
 			private void btn_W_ME001_Click(object sender, EventArgs e) {
 				richTextBox_Send.AppendText("{ME001W");
@@ -375,7 +353,7 @@ namespace Command_Test
 				// {ME001W-1}.
 				richTextBox_Send.AppendText(Convert.ToString(cmb_ME001.SelectedIndex));
 				richTextBox_Send.AppendText("}");
-				richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13).ToString()));
+				richTextBox_Send.AppendText(Convert.ToString(Convert.ToChar(13)));
 			}
 			
 		[HandleProcessCorruptedStateExceptions]
